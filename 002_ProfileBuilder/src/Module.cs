@@ -11,6 +11,12 @@ internal class Module
 {
 	private static Dictionary<string, Assembly> assemblies;
 
+	internal static void Initialize()
+	{
+		assemblies = new Dictionary<string, Assembly>();
+		AppDomain.CurrentDomain.AssemblyResolve += OnResolveAssembly;
+	}
+
 	private static Assembly OnResolveAssembly(object sender, ResolveEventArgs args)
 	{
 		// Only the simple name is used, so any version or culture request maps to the same
