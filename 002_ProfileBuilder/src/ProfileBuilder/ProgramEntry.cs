@@ -23,7 +23,7 @@ namespace ProfileBuilder
         private string publisher;
         private string readme;
         private string size;
-        private string uninstll_string;
+        private string uninstall_string;
         private string url_info_about;
         private string url_update_info;
         private int version;
