@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using Configurator;
-
 namespace Configurator
 {
     static class Program
